@@ -1,0 +1,17 @@
+using System;
+using System.Windows.Forms;
+
+namespace GallaNo.PortChecker {
+	static class Program {
+		/// <summary>
+		/// The main entry point for the application.
+		/// </summary>
+		[STAThread]
+		static void Main() {
+			Application.EnableVisualStyles();
+			// Must run before any window is created, so it precedes frmMain.
+			Application.SetCompatibleTextRenderingDefault(false);
+			Application.Run(new frmMain());
+		}
+	}
+}

@@ -1,0 +1,47 @@
+using System;
+using System.Net;
+using System.Net.Sockets;
+using System.Windows.Forms;
+
+namespace GallaNo.PortChecker {
+	public partial class frmMain : Form {
+		public frmMain() {
+			InitializeComponent();
+		}
+
+		private void frmMain_Load(object sender, EventArgs e) {
+			// Only a "%version%" token in the title is replaced.
+			this.Text = this.Text.Replace("%version%", Application.ProductVersion);
+		}
+
+		private void btnCheck_Click(object sender, EventArgs e) {
+			btnCheck.Enabled = false;
+			try {
+				// A non-numeric port or one above 65535 makes Convert throw; finally still
+				// re-enables the button.
+				this.CheckPort(txtIP.Text, Convert.ToUInt16(txtPort.Text));
+			} finally {
+				btnCheck.Enabled = true;
+			}
+		}
+
+		private void CheckPort(string hostname, ushort port) {
+		    using (AsyncUdpClient client = new AsyncUdpClient()) {
+                // IPAddress.Parse accepts only a literal address, not a host name.
+                IAsyncResult res = client.BeginConnect(IPAddress.Parse(hostname), port,  delegate(IAsyncResult ar) {
+                    client.EndConnect(ar);
+                    
+                }, null);
+
+                // Blocks the UI thread up to five seconds; a timeout reports closed.
+                bool success = res.AsyncWaitHandle.WaitOne(TimeSpan.FromSeconds(5.0));
+                
+                if (success && client.Connected) {
+                    new PortOpen().Show();
+                } else {
+                    new PortClosed().Show();
+                }
+            }
+		}
+	}
+}
