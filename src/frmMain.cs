@@ -29,8 +29,11 @@ namespace GallaNo.PortChecker {
 		    using (AsyncUdpClient client = new AsyncUdpClient()) {
                 // IPAddress.Parse accepts only a literal address, not a host name.
                 IAsyncResult res = client.BeginConnect(IPAddress.Parse(hostname), port,  delegate(IAsyncResult ar) {
-                    client.EndConnect(ar);
-                    
+                    try {
+                        client.EndConnect(ar);
+                    } catch (Exception) {
+                        // A failed connect or send leaves Connected false, so the check reports closed.
+                    }
                 }, null);
 
                 // Blocks the UI thread up to five seconds; a timeout reports closed.
