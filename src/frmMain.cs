@@ -17,9 +17,11 @@ namespace GallaNo.PortChecker {
 		private void btnCheck_Click(object sender, EventArgs e) {
 			btnCheck.Enabled = false;
 			try {
-				// A non-numeric port or one above 65535 makes Convert throw; finally still
-				// re-enables the button.
+				// A non-numeric port or one above 65535 makes Convert throw, and an address that is
+				// not a literal makes IPAddress.Parse throw; the error is shown in a message.
 				this.CheckPort(txtIP.Text, Convert.ToUInt16(txtPort.Text));
+			} catch (Exception ex) when (ex is FormatException || ex is OverflowException) {
+				MessageBox.Show(ex.Message, this.Text);
 			} finally {
 				btnCheck.Enabled = true;
 			}

@@ -60,10 +60,23 @@ namespace GallaNo.PortChecker.Tests {
 		}
 
 		[Fact]
-		public void PortThatIsNotANumberThrowsAndLeavesCheckEnabled() {
-			using (frmMain form = ShowMain("127.0.0.1", "http")) {
+		public void AddressOrPortThatCannotBeReadShowsAMessageAndLeavesCheckEnabled() {
+			// A host name fails IPAddress.Parse; a port above 65535 overflows Convert.
+			foreach (string[] input in new[] { new[] { "localhost", "80" }, new[] { "127.0.0.1", "70000" } })
+			using (frmMain form = ShowMain(input[0], input[1]))
+			using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 }) {
+				string caption = null;
+				// The message is modal, so the timer closes it from inside its own loop.
+				timer.Tick += delegate {
+					foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f != form).ToArray()) {
+						caption = box.Text;
+						box.Close();
+					}
+				};
+				timer.Start();
 				Button check = (Button)form.Controls["btnCheck"];
-				Assert.Throws<FormatException>(() => check.PerformClick());
+				check.PerformClick();
+				Assert.Equal(form.Text, caption);
 				Assert.True(check.Enabled);
 			}
 		}
