@@ -27,10 +27,10 @@ namespace GallaNo.PortChecker {
 			}
 		}
 
-		private void CheckPort(string hostname, ushort port) {
+		private void CheckPort(string ip, ushort port) {
 		    using (AsyncUdpClient client = new AsyncUdpClient()) {
                 // IPAddress.Parse accepts only a literal address, not a host name.
-                IAsyncResult res = client.BeginConnect(IPAddress.Parse(hostname), port,  delegate(IAsyncResult ar) {
+                IAsyncResult res = client.BeginConnect(IPAddress.Parse(ip), port,  delegate(IAsyncResult ar) {
                     try {
                         client.EndConnect(ar);
                     } catch (Exception) {
