@@ -12,7 +12,7 @@ namespace GallaNo.PortChecker {
         private delegate void _connect(IPAddress ip, ushort port);
         private _connect asyncConnect;
 
-        private Exception _e = null;
+        private Exception _error = null;
         private bool _connected = false;
 
         public bool Connected {
@@ -36,7 +36,7 @@ namespace GallaNo.PortChecker {
                 this.Send(data, data.Length);
                 _connected = true;
             } catch (Exception ex) {
-                _e = ex;
+                _error = ex;
             }
         }
 
@@ -45,8 +45,8 @@ namespace GallaNo.PortChecker {
         /// </summary>
         public void EndConnect(IAsyncResult ar) {
             asyncConnect.EndInvoke(ar);
-            if (_e != null)
-                throw _e;
+            if (_error != null)
+                throw _error;
         }
     }
 
